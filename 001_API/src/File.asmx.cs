@@ -1256,4 +1256,684 @@ namespace API {
             base.CancelAsync(userState);
         }
     }
+
+    // VerifyUser
+    public delegate void VerifyUserCompletedEventHandler(object sender, VerifyUserCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class VerifyUserCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal VerifyUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // GetPwd
+    public delegate void GetPwdCompletedEventHandler(object sender, GetPwdCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetPwdCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetPwdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    // GetIsExistUser
+    public delegate void GetIsExistUserCompletedEventHandler(object sender, GetIsExistUserCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetIsExistUserCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetIsExistUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // GetIsBanFromUID
+    public delegate void GetIsBanFromUIDCompletedEventHandler(object sender, GetIsBanFromUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetIsBanFromUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetIsBanFromUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // AddUserInfo
+    public delegate void AddUserInfoCompletedEventHandler(object sender, AddUserInfoCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class AddUserInfoCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal AddUserInfoCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // UpdateUserInfo
+    public delegate void UpdateUserInfoCompletedEventHandler(object sender, UpdateUserInfoCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateUserInfoCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal UpdateUserInfoCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // CutImage
+    public delegate void CutImageCompletedEventHandler(object sender, CutImageCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class CutImageCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal CutImageCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // WSAddUserInfo
+    public delegate void WSAddUserInfoCompletedEventHandler(object sender, WSAddUserInfoCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class WSAddUserInfoCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal WSAddUserInfoCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetUserInfoByUID
+    public delegate void GetUserInfoByUIDCompletedEventHandler(object sender, GetUserInfoByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserInfoByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserInfoByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserInfoByEmail
+    public delegate void GetUserInfoByEmailCompletedEventHandler(object sender, GetUserInfoByEmailCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserInfoByEmailCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserInfoByEmailCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // AddFriendtoUser
+    public delegate void AddFriendtoUserCompletedEventHandler(object sender, AddFriendtoUserCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class AddFriendtoUserCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal AddFriendtoUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetFriendByUIDPageSize
+    public delegate void GetFriendByUIDPageSizeCompletedEventHandler(object sender, GetFriendByUIDPageSizeCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetFriendByUIDPageSizeCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetFriendByUIDPageSizeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetFriendCountByUID
+    public delegate void GetFriendCountByUIDCompletedEventHandler(object sender, GetFriendCountByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetFriendCountByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetFriendCountByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // AddGuestBook
+    public delegate void AddGuestBookCompletedEventHandler(object sender, AddGuestBookCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class AddGuestBookCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal AddGuestBookCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetUserGuestBookByUID
+    public delegate void GetUserGuestBookByUIDCompletedEventHandler(object sender, GetUserGuestBookByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserGuestBookByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserGuestBookByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserGuestBookByUIDPageSize
+    public delegate void GetUserGuestBookByUIDPageSizeCompletedEventHandler(object sender, GetUserGuestBookByUIDPageSizeCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserGuestBookByUIDPageSizeCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserGuestBookByUIDPageSizeCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetVaRssByUID
+    public delegate void GetVaRssByUIDCompletedEventHandler(object sender, GetVaRssByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetVaRssByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetVaRssByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // UpdateVAClick
+    public delegate void UpdateVAClickCompletedEventHandler(object sender, UpdateVAClickCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateVAClickCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal UpdateVAClickCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetVATimesByUID
+    public delegate void GetVATimesByUIDCompletedEventHandler(object sender, GetVATimesByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetVATimesByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetVATimesByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserListByVideoNum
+    public delegate void GetUserListByVideoNumCompletedEventHandler(object sender, GetUserListByVideoNumCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserListByVideoNumCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserListByVideoNumCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserGuestBookCountByUID
+    public delegate void GetUserGuestBookCountByUIDCompletedEventHandler(object sender, GetUserGuestBookCountByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserGuestBookCountByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserGuestBookCountByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetUserVideoNumByUserFrom
+    public delegate void GetUserVideoNumByUserFromCompletedEventHandler(object sender, GetUserVideoNumByUserFromCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserVideoNumByUserFromCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserVideoNumByUserFromCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserListByUserFrom
+    public delegate void GetUserListByUserFromCompletedEventHandler(object sender, GetUserListByUserFromCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserListByUserFromCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserListByUserFromCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // KmVerifyUser
+    public delegate void KmVerifyUserCompletedEventHandler(object sender, KmVerifyUserCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class KmVerifyUserCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal KmVerifyUserCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // GetAdminIDByUserName
+    public delegate void GetAdminIDByUserNameCompletedEventHandler(object sender, GetAdminIDByUserNameCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetAdminIDByUserNameCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetAdminIDByUserNameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetAdminInfoByUID
+    public delegate void GetAdminInfoByUIDCompletedEventHandler(object sender, GetAdminInfoByUIDCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetAdminInfoByUIDCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetAdminInfoByUIDCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // UpdateKMPwd
+    public delegate void UpdateKMPwdCompletedEventHandler(object sender, UpdateKMPwdCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateKMPwdCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal UpdateKMPwdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (bool)this.results[0];
+            }
+        }
+    }
+
+    // GetUserListByFansNum
+    public delegate void GetUserListByFansNumCompletedEventHandler(object sender, GetUserListByFansNumCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserListByFansNumCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserListByFansNumCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserPwd
+    public delegate void GetUserPwdCompletedEventHandler(object sender, GetUserPwdCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserPwdCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserPwdCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (string)this.results[0];
+            }
+        }
+    }
+
+    // GetUserListByName
+    public delegate void GetUserListByNameCompletedEventHandler(object sender, GetUserListByNameCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserListByNameCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserListByNameCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public DataSet Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (DataSet)this.results[0];
+            }
+        }
+    }
+
+    // GetUserListByNameCount
+    public delegate void GetUserListByNameCountCompletedEventHandler(object sender, GetUserListByNameCountCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetUserListByNameCountCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetUserListByNameCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // DelMyFriend
+    public delegate void DelMyFriendCompletedEventHandler(object sender, DelMyFriendCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class DelMyFriendCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal DelMyFriendCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // UpdateUserInfoFace
+    public delegate void UpdateUserInfoFaceCompletedEventHandler(object sender, UpdateUserInfoFaceCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class UpdateUserInfoFaceCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal UpdateUserInfoFaceCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
+
+    // GetMyFriendsCount
+    public delegate void GetMyFriendsCountCompletedEventHandler(object sender, GetMyFriendsCountCompletedEventArgs e);
+
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    public class GetMyFriendsCountCompletedEventArgs : AsyncCompletedEventArgs {
+        private readonly object[] results;
+
+        internal GetMyFriendsCountCompletedEventArgs(object[] results, Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+            this.results = results;
+        }
+
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return (int)this.results[0];
+            }
+        }
+    }
 }

@@ -1,6 +1,28 @@
 namespace API {
     public partial class WsVideo : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://api.bratetro.com/AddPicInfo", RequestNamespace="http://api.bratetro.com/", ResponseNamespace="http://api.bratetro.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet AddPicInfo(int P_UID, string PicTitle, string PicDesc, string sPicFileName, string bPicFilename, string PicStatus) {
+            object[] results = this.Invoke("AddPicInfo", new object[] {
+                        P_UID,
+                        PicTitle,
+                        PicDesc,
+                        sPicFileName,
+                        bPicFilename,
+                        PicStatus});
+            return ((System.Data.DataSet)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginAddPicInfo(int P_UID, string PicTitle, string PicDesc, string sPicFileName, string bPicFilename, string PicStatus, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("AddPicInfo", new object[] {
+                        P_UID,
+                        PicTitle,
+                        PicDesc,
+                        sPicFileName,
+                        bPicFilename,
+                        PicStatus}, callback, asyncState);
+        }
+        
         public System.Data.DataSet EndAddPicInfo(System.IAsyncResult asyncResult) {
             // EndInvoke must receive the IAsyncResult returned by the matching Begin call. It
             // blocks until the response arrives and rethrows any SOAP fault or transport error
