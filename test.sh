@@ -7,7 +7,7 @@ dotnet build tests -nologo -v q -clp:ErrorsOnly
 mkdir -p .run
 ./start.sh > .run/site.log 2>&1 &
 site=$!
-trap 'kill $site; wait $site || true' EXIT
+trap 'kill $site 2>/dev/null || true; wait $site || true' EXIT
 until curl -sf -o /dev/null http://127.0.0.1:8080/api/wsvideo.asmx; do
     kill -0 $site 2>/dev/null || { cat .run/site.log; exit 1; }
     sleep 1
