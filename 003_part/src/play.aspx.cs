@@ -34,7 +34,7 @@ public partial class play : System.Web.UI.Page
     {
         get
         {
-            return ViewState["File"].ToString();
+            return Convert.ToString(ViewState["File"]);
         }
         set
         {
@@ -49,7 +49,7 @@ public partial class play : System.Web.UI.Page
     {
         get
         {
-            return ViewState["sTitle"].ToString();
+            return Convert.ToString(ViewState["sTitle"]);
         }
         set
         {
@@ -75,8 +75,7 @@ public partial class play : System.Web.UI.Page
         DataSet ds = ws.GetVideoItemByVID(iVID);
 
 
-        // When no row comes back, sFileName and sTitle stay unset and reading either one throws,
-        // because their getters call ToString on null.
+        // When no row comes back, sFileName and sTitle stay unset and read as "".
         if ((ds != null) && (ds.Tables[0].Rows.Count>0))
         {
             // The file name and title are both kept in ViewState. The title also goes straight
