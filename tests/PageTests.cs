@@ -72,6 +72,7 @@ public class PageTests
     {
         Assert.Contains("<span id=\"VideoTitle\">长城的故事</span>", Get("play.aspx?vid=15326"));
         Assert.Contains("<title>海底探险队 第3集</title>", Get("play.aspx"));
+        Assert.Contains("<title>海底探险队 第3集</title>", Get("play.aspx?vid=abc"));
         Assert.Contains("<span id=\"VideoTitle\"></span>", Get("play.aspx?vid=1"));
     }
 

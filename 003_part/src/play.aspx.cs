@@ -63,12 +63,11 @@ public partial class play : System.Web.UI.Page
         //接收VID
         String sVID = Request.QueryString["vid"];
 
-        // If the query string has no vid, a fixed default video is shown.
-        if (sVID == null)
+        // If the query string has no numeric vid, a fixed default video is shown.
+        if (!int.TryParse(sVID, out _))
         {
             sVID = "15313";
         }
-        // A vid that is not numeric throws a FormatException here.
         iVID = Convert.ToInt32(sVID);
 
         WsVideo ws = new WsVideo();
