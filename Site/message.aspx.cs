@@ -40,11 +40,9 @@ public partial class message : System.Web.UI.Page
     protected void btnPub_Click(object sender, EventArgs e)
     {
         WsUser ws = new WsUser();
-        string ip = Request.UserHostAddress;
-        string ccc = txtArea.Text;
         // The message is saved under the UID read from config, and the sender's IP address is
         // recorded with it.
-        ws.AddGuestBook(0, UID, ccc, ip, 1);
+        ws.AddGuestBook(0, UID, txtArea.Text, Request.UserHostAddress, 1);
         
         // Binds again so the new message shows up in the same response.
         DalBind();
